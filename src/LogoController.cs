@@ -3,8 +3,8 @@ using UnityEngine.SceneManagement;
 using Jade;
 
 ////////////////////////////////////////////////////////////////////////////////
-public class  // ロゴ表示コントローラ
-	LogoController	: Process 
+// ロゴ表示コントローラ
+public class LogoController : Process
 {
 	public Font			font;
 	public SoundPlayer	mSoundPlayer;
