@@ -23,8 +23,7 @@ public class LogoController : Process
 		UnityEngine.QualitySettings.antiAliasing	= 0;
 
 		// ハード画面サイズ
-		Resolution	resolution		= Screen.currentResolution;
-		State.ScreenWidth			= resolution.width;
+		State.ScreenWidth			= Screen.currentResolution.width;
 		State.ScreenHeight			= Screen.currentResolution.height;
 
 		// 記録ファイルをロード
