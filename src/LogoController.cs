@@ -47,7 +47,7 @@ public class LogoController : Process
 	}
 
 	/// @fn		void Proc();
-	/// @brief	毎FrameProcess
+	/// @brief	毎フレーム処理
 	protected override void Proc()
 	{
 		// SE再生タイミング
